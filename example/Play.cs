@@ -11,4 +11,4 @@ audio.Main();
 audio.Update();
 Input.keyDown = KeyCode.Space;
 foreach (var arg in args) audio.Update();
-new Nextlevel { gameObject = new GameObject(), levelToLoad = args[0] }.OnTriggerEnter(new Collider());
+new Nextlevel { levelToLoad = args[0] }.OnTriggerEnter(new Collider());
